@@ -6,7 +6,7 @@ using Xunit;
 public class JobTests // Una clase: los tests comparten el motor
 {
     [Fact]
-    public void StartScoresTwoDrops()
+    public void StartScoresSixDrops()
     {
         StringWriter salida = new();
         Console.SetOut(salida);
