@@ -1,9 +1,5 @@
 using UnityEngine;
 
-public class Script
-{
-}
-
 /// <summary>
 /// Each Space press re-drops the ball: it is shown, moved to a random spot, and every scoring box
 /// is re-armed so the next landing can score again.
